@@ -170,7 +170,7 @@ namespace XMLReadWrite
 
         public void DeleteNode(TreeNodeCollection tree, TreeNode node)
         {
-            tree.Remove(node);
+            node.Remove();
         }
     }
 }

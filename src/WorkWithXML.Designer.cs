@@ -262,7 +262,7 @@ namespace XMLReadWrite
             this.deleteToolStripMenuItem1.Name = "deleteToolStripMenuItem1";
             this.deleteToolStripMenuItem1.Size = new System.Drawing.Size(115, 22);
             this.deleteToolStripMenuItem1.Text = "delete";
-            this.deleteToolStripMenuItem1.Click += new System.EventHandler(this.deleteNodeNameToolStripMenuItem4_Click);
+            this.deleteToolStripMenuItem1.Click += new System.EventHandler(this.commentDeleteToolStripMenuItem1_Click);
             // 
             // clearAllToolStripMenuItem
             // 

@@ -286,8 +286,7 @@ namespace XMLReadWrite
         }
 
         /// <summary>
-        /// Shared by the Node and Comment delete items, so either removes whatever node was last
-        /// left-clicked.
+        /// Removes whatever node was last left-clicked, at any depth.
         /// </summary>
         private void deleteNodeNameToolStripMenuItem4_Click(object sender, EventArgs e)     //DELETE NODE, ATTRIBUTE, COMMENT
         {

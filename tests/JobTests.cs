@@ -133,6 +133,27 @@ namespace XMLReadWrite.Tests
         }
 
         [Fact]
+        public void NodeDeleteRemovesANestedNode()
+        {
+            Read(Sample);
+            TreeNode attribute = Root.Nodes[1].Nodes[0];
+            Choose(attribute);
+            Click("deleteToolStripMenuItem");
+            Assert.Null(attribute.TreeView);
+            Assert.Equal(2, Root.Nodes[1].Nodes.Count);
+        }
+
+        [Fact]
+        public void CommentDeleteRemovesTheChosenComment()
+        {
+            Read(Sample);
+            Choose(Root.Nodes[0]);
+            Click("deleteToolStripMenuItem1");
+            Assert.Equal(2, Root.Nodes.Count);
+            Assert.DoesNotContain(Root.Nodes.Cast<TreeNode>(), n => n.Name.Contains(":CommentNode:"));
+        }
+
+        [Fact]
         public void ClearAllEmptiesTheTreeAndTheValueBox()
         {
             Read(Sample);
