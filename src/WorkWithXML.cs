@@ -78,7 +78,7 @@ namespace XMLReadWrite
         private void treeViewXML_MouseClick(object sender, MouseEventArgs e)
         {
             if (e.Button == MouseButtons.Right)
-                contextMenuStrip1.Show(e.X, e.Y);
+                contextMenuStrip1.Show(treeViewXML, e.X, e.Y);
         }
 
         /// <summary>
@@ -112,8 +112,8 @@ namespace XMLReadWrite
 
                 _coloredNode = e.Node;
 
-                // Only a node whose back color is White is turned green.
-                if (treeViewXML.SelectedNode.BackColor == Color.White)
+                // Only an uncoloured or White node is turned green; the kind colours are kept.
+                if (treeViewXML.SelectedNode.BackColor == Color.White || treeViewXML.SelectedNode.BackColor == Color.Empty)
                     treeViewXML.SelectedNode.BackColor = Color.LightGreen;
                 // This node is the target of every add and delete menu action until another left
                 // click.

@@ -103,6 +103,31 @@ namespace XMLReadWrite.Tests
         }
 
         [Fact]
+        public void ChoosingANodeShowsOnlyItGreen()
+        {
+            Read(Sample);
+            Choose(Root.Nodes[1]);
+            Assert.Equal(Color.LightGreen, Root.Nodes[1].BackColor);
+            Choose(Root.Nodes[2]);
+            Assert.Equal(Color.White, Root.Nodes[1].BackColor);
+            Assert.Equal(Color.LightGreen, Root.Nodes[2].BackColor);
+            Choose(Root.Nodes[1].Nodes[0]);
+            Assert.Equal(Color.OrangeRed, Root.Nodes[1].Nodes[0].BackColor);
+        }
+
+        [Fact]
+        public void RightClickOpensTheMenuAtThePointer()
+        {
+            form.Show();
+            typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(Tree, new object[] { new MouseEventArgs(MouseButtons.Right, 1, 20, 30, 0) });
+            ContextMenuStrip menu = Field<ContextMenuStrip>(form, "contextMenuStrip1");
+            Assert.True(menu.Visible);
+            Assert.Equal(Tree.PointToScreen(new Point(20, 30)), menu.Location);
+            menu.Close();
+        }
+
+        [Fact]
         public void RootAddNodeReplacesTheTree()
         {
             Read(Sample);
