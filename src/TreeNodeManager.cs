@@ -24,20 +24,12 @@ namespace XMLReadWrite
         }
 
         /// <summary>
-        /// Adds under the first node anywhere in the tree whose Name equals node.Name; if two nodes
-        /// share that key, only the first match receives the child, and if none match, nothing is
-        /// added.
+        /// Adds under the given node itself, even where other nodes share its key.
         /// </summary>
         public void CreateNode(TreeNodeCollection _treeCollection, TreeNode node, string nodeValue)
         {
             if (nodeValue != "")
-            {
-                // Find compares keys, so duplicate element names under the same parent give
-                // duplicate keys.
-                TreeNode[] treeNode = _treeCollection.Find(node.Name, true);
-                if (treeNode.Length > 0)
-                    treeNode[0].Nodes.Add(node.Text + ":NodeName:" + nodeValue, nodeValue);
-            }
+                node.Nodes.Add(node.Text + ":NodeName:" + nodeValue, nodeValue);
             else
                 MessageBox.Show("Please enter a valid name for node.");
         }

@@ -143,6 +143,16 @@ namespace XMLReadWrite.Tests
             Assert.Equal("RootNamespace:cat.xsd", Tree.Nodes[1].Name);
         }
 
+        [Fact]
+        public void NodeAddNameGoesUnderTheChosenOfTwoSameNamedNodes()
+        {
+            Read(Sample);
+            Choose(Root.Nodes[2]);
+            Click("nameToolStripMenuItem", "year");
+            Assert.Equal(3, Root.Nodes[1].Nodes.Count);
+            Assert.Equal("book:NodeName:year", Root.Nodes[2].LastNode.Name);
+        }
+
         [Theory]
         [InlineData("valueToolStripMenuItem1", ":NodeValue:")]
         [InlineData("attributeToolStripMenuItem", ":AttributeValue:")]
