@@ -12,7 +12,6 @@ namespace XMLReadWrite
         WriteData writer;
         // an instance of ReadData to use for reading the xml file
         ReadData reader;
-        private string _schemalocation;
         private TreeNode _coloredNode = null;
 
         TreeNodeManager treeNodeManager = new TreeNodeManager();
@@ -139,9 +138,11 @@ namespace XMLReadWrite
                         // A new writer is made for each save, bound to the chosen path.
                         writer = new WriteData(textBoxWritePath.Text);
                         textBoxWritePath.Text = saveFileDialog.FileName;
-                        // Null unless a schema location was accepted since start-up; it is kept
-                        // even after Clear All or a new root.
-                        writer.schemalocation_value = _schemalocation;
+                        // The schema location written is the one that the tree's schema location
+                        // node holds; with no such node, none is written.
+                        foreach (TreeNode node in treeViewXML.Nodes)
+                            if (node.Name.StartsWith("RootNamespace:"))
+                                writer.schemalocation_value = node.Text;
                         writer.SaveTreeViewData(treeViewXML);
                     }
                     catch (Exception ex)
@@ -168,8 +169,6 @@ namespace XMLReadWrite
             if (treeNodeManager.CreateRootAttrib(textBoxValue.Text) != null)
             {
                 treeViewXML.Nodes.Add(treeNodeManager.CreateRootAttrib(textBoxValue.Text));
-                // Stored only here, on acceptance, and read back when the file is written.
-                _schemalocation = textBoxValue.Text;
             }
             else MessageBox.Show("Can not set namespace !");
             textBoxValue.Text = "";
@@ -307,8 +306,7 @@ namespace XMLReadWrite
         }
 
         /// <summary>
-        /// Clears only the view and the input; the remembered node, highlight and schema location
-        /// are kept.
+        /// Clears only the view and the input; the remembered node and highlight are kept.
         /// </summary>
         private void clearAllToolStripMenuItem_Click(object sender, EventArgs e)
         {
