@@ -6,7 +6,6 @@ using System.Reflection;
 using System.Windows.Forms;
 using System.Xml;
 using Xunit;
-using XMLReadWrite;
 
 // Windows Forms under Mono does not take tests on several threads at once.
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
