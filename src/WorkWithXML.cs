@@ -55,6 +55,8 @@ namespace XMLReadWrite
                         // Load throws on missing files or malformed XML before readXML runs, so on
                         // failure the tree view is left as it was.
                         config.Load(textBoxReadPath.Text);
+                        // The tree is replaced, so no node of it stays chosen.
+                        _selectedNode = null;
                         // populate tree view with xml file selected
                         reader.readXML(config, treeViewXML.Nodes);
                         // to expand all the tree nodes in the tree view
@@ -115,7 +117,7 @@ namespace XMLReadWrite
                 if (treeViewXML.SelectedNode.BackColor == Color.White || treeViewXML.SelectedNode.BackColor == Color.Empty)
                     treeViewXML.SelectedNode.BackColor = Color.LightGreen;
                 // This node is the target of every add and delete menu action until another left
-                // click.
+                // click, or until it leaves the tree.
                 _selectedNode = treeViewXML.SelectedNode;
             }
         }
@@ -157,6 +159,7 @@ namespace XMLReadWrite
         {
             // Adding a root replaces the whole tree, so everything built or loaded before is lost.
             treeViewXML.Nodes.Clear();
+            _selectedNode = null;
 
             treeNodeManager.CreateRoot(treeViewXML.Nodes, textBoxValue.Text);
             textBoxValue.Text = "";
@@ -290,7 +293,10 @@ namespace XMLReadWrite
         private void deleteNodeNameToolStripMenuItem4_Click(object sender, EventArgs e)     //DELETE NODE, ATTRIBUTE, COMMENT
         {
             if (_selectedNode != null)
+            {
                 treeNodeManager.DeleteNode(treeViewXML.Nodes, _selectedNode);
+                _selectedNode = null;
+            }
             else MessageBox.Show("Before continuing you must first select a node! ");
 
             treeViewXML.ExpandAll();
@@ -299,18 +305,22 @@ namespace XMLReadWrite
         private void commentDeleteToolStripMenuItem1_Click(object sender, EventArgs e)
         {
             if (_selectedNode != null && _selectedNode.Name.Contains(":CommentNode:"))
+            {
                 treeNodeManager.DeleteNode(treeViewXML.Nodes, _selectedNode);
+                _selectedNode = null;
+            }
             else
                 MessageBox.Show("Before continuing you must first select a node or the node is not a comment! ");
             textBoxValue.Text = "";
         }
 
         /// <summary>
-        /// Clears only the view and the input; the remembered node and highlight are kept.
+        /// Clears the view, the input and the remembered node; the highlight is kept.
         /// </summary>
         private void clearAllToolStripMenuItem_Click(object sender, EventArgs e)
         {
             treeViewXML.Nodes.Clear();
+            _selectedNode = null;
             textBoxValue.Text = "";
         }
         #endregion

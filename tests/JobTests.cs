@@ -19,9 +19,22 @@ namespace XMLReadWrite.Tests
 
         readonly WorkWithXML form = new WorkWithXML();
         readonly string file = Path.GetTempFileName();
+        readonly Timer boxCloser = new Timer { Interval = 100 };
+
+        // Closes each message box that the code shows, so that a test runs on past it.
+        public JobTests()
+        {
+            boxCloser.Tick += (sender, e) =>
+            {
+                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f != form).ToList())
+                    box.Close();
+            };
+            boxCloser.Start();
+        }
 
         public void Dispose()
         {
+            boxCloser.Dispose();
             form.Dispose();
             File.Delete(file);
         }
@@ -175,6 +188,9 @@ namespace XMLReadWrite.Tests
             Click("deleteToolStripMenuItem");
             Assert.Null(attribute.TreeView);
             Assert.Equal(2, Root.Nodes[1].Nodes.Count);
+
+            Click("valueToolStripMenuItem1", "lost");
+            Assert.Empty(attribute.Nodes);
         }
 
         [Fact]
@@ -191,9 +207,14 @@ namespace XMLReadWrite.Tests
         public void ClearAllEmptiesTheTreeAndTheValueBox()
         {
             Read(Sample);
+            TreeNode book = Root.Nodes[1];
+            Choose(book);
             Click("clearAllToolStripMenuItem", "left over");
             Assert.Empty(Tree.Nodes);
             Assert.Equal("", Field<TextBox>(form, "textBoxValue").Text);
+
+            Click("valueToolStripMenuItem1", "lost");
+            Assert.Equal(3, book.Nodes.Count);
         }
 
         [Fact]
