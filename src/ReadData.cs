@@ -46,9 +46,11 @@ namespace XMLReadWrite
                     count++;
                     if (childNode.NodeType == XmlNodeType.Text)
                         node.Nodes.Add(treeNodeManager.CreateNodeValue(childNode.Value));
-                    if (childNode.NodeType == XmlNodeType.CDATA)
+                    // The factories refuse an empty value, so an empty CDATA section or comment is
+                    // left out.
+                    if (childNode.NodeType == XmlNodeType.CDATA && childNode.Value != "")
                         node.Nodes.Add(treeNodeManager.CreateCData(childNode.Value));
-                    if (childNode.NodeType == XmlNodeType.Comment)
+                    if (childNode.NodeType == XmlNodeType.Comment && childNode.Value != "")
                         node.Nodes.Add(treeNodeManager.CreateComment(childNode.Value));
                     if (childNode.NodeType == XmlNodeType.Element)
                     {

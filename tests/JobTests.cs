@@ -101,6 +101,10 @@ namespace XMLReadWrite.Tests
             Assert.Equal(new[] { ":AttributeValue:id=1", ":NodeValue:Title", ":CDataNode:a<b" },
                 Root.Nodes[1].Nodes.Cast<TreeNode>().Select(n => n.Name));
             Assert.True(Root.Nodes[1].IsExpanded);
+
+            Read("<a><!----><b><![CDATA[]]></b></a>");
+            Assert.Equal(":NodeName:b", Root.Nodes.Cast<TreeNode>().Single().Name);
+            Assert.Empty(Root.Nodes[0].Nodes);
         }
 
         [Fact]
