@@ -23,6 +23,11 @@ namespace XMLReadWrite
                 Namespace = dom.DocumentElement.GetAttribute("xsi:schemaLocation");
                 if(Namespace != "")
                     treeCollection.Add(treeNodeManager.CreateRootAttrib(Namespace));
+                // The root's own attributes go under the root node; WriteData writes the schema
+                // location and its xsi prefix from the namespace node, so those two are left out.
+                foreach (XmlAttribute attribute in dom.DocumentElement.Attributes)
+                    if (Namespace == "" || (attribute.Name != "xsi:schemaLocation" && attribute.Name != "xmlns:xsi"))
+                        treeCollection[0].Nodes.Add(treeNodeManager.CreateNodeAttribute(attribute.Name + "=" + attribute.Value));
                 // The namespace node is added after the root, so index 0 is still the root
                 // element.
                 AddNodes(dom.DocumentElement,treeCollection[0]);

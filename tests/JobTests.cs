@@ -116,6 +116,9 @@ namespace XMLReadWrite.Tests
             Assert.Equal("lib.xsd", written.DocumentElement.GetAttribute("xsi:schemaLocation"));
             Assert.Equal("<!--list--><book id=\"1\">Title<![CDATA[a<b]]></book><book id=\"2\"><raw /></book>",
                 written.DocumentElement.InnerXml);
+
+            Read("<config version=\"1\" />");
+            Assert.Equal("1", Write().DocumentElement.GetAttribute("version"));
         }
 
         [Fact]
