@@ -10,7 +10,7 @@ namespace XMLReadWrite
         protected XmlTextWriter textWriter = null;
         public string schemalocation_value = "";
         /// <summary>
-        /// The file is opened here and closed only at the end of SaveTreeViewData.
+        /// The file is opened here and closed by SaveTreeViewData, whether or not it succeeds.
         /// </summary>
         public WriteData(string fileName)
         {
@@ -19,18 +19,24 @@ namespace XMLReadWrite
 
         public void SaveTreeViewData(TreeView treeView)
         {
-            textWriter.WriteStartDocument();
-            // Nodes[0] is expected to be the root; an empty tree throws here.
-            textWriter.WriteStartElement(treeView.Nodes[0].Text);
-            if(schemalocation_value != "")
+            try
             {
-                // The xsi prefix must be declared before xsi:schemaLocation is written.
-                textWriter.WriteAttributeString("xmlns:xsi", "http://www.w3.org/2001/XMLSchema-instance");
-                textWriter.WriteAttributeString("xsi:schemaLocation", schemalocation_value);
+                textWriter.WriteStartDocument();
+                // Nodes[0] is expected to be the root; an empty tree throws here.
+                textWriter.WriteStartElement(treeView.Nodes[0].Text);
+                if(schemalocation_value != "")
+                {
+                    // The xsi prefix must be declared before xsi:schemaLocation is written.
+                    textWriter.WriteAttributeString("xmlns:xsi", "http://www.w3.org/2001/XMLSchema-instance");
+                    textWriter.WriteAttributeString("xsi:schemaLocation", schemalocation_value);
+                }
+                SaveNodes(treeView.Nodes, textWriter);
+                textWriter.WriteEndElement();
             }
-            SaveNodes(treeView.Nodes, textWriter);
-            textWriter.WriteEndElement();
-            textWriter.Close();
+            finally
+            {
+                textWriter.Close();
+            }
         }
 
         private void SaveNodes(TreeNodeCollection nodes, XmlTextWriter textWriter)
