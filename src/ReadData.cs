@@ -42,13 +42,9 @@ namespace XMLReadWrite
         {
             if (xmlNode.HasChildNodes)
             {
-                XmlAttributeCollection xmlAttributeCollection;
-                XmlNodeList nodeList = xmlNode.ChildNodes;
                 TreeNode treenode;
-                int count = 0;
-                foreach (XmlNode childNode in nodeList)
+                foreach (XmlNode childNode in xmlNode.ChildNodes)
                 {
-                    count++;
                     if (childNode.NodeType == XmlNodeType.Text)
                         node.Nodes.Add(treeNodeManager.CreateNodeValue(childNode.Value));
                     // The factories refuse an empty value, so an empty CDATA section or comment is
@@ -63,8 +59,7 @@ namespace XMLReadWrite
                         // The element node was just appended by CreateNode, so LastNode is that
                         // node.
                         treenode = node.LastNode;
-                        xmlAttributeCollection = childNode.Attributes;
-                        foreach (XmlAttribute attribute in xmlAttributeCollection)
+                        foreach (XmlAttribute attribute in childNode.Attributes)
                         {
                             treenode.Nodes.Add(treeNodeManager.CreateNodeAttribute(attribute.Name + "=" + attribute.Value));
                         }

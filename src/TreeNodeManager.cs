@@ -62,8 +62,7 @@ namespace XMLReadWrite
             else
             {
                 MessageBox.Show("Please enter a value for Namespace.");
-                node = null;
-                return node;
+                return null;
             }
         }
 
@@ -80,8 +79,7 @@ namespace XMLReadWrite
             else
             {
                 MessageBox.Show("Please enter a value for the node value.");
-                node = null;
-                return node;
+                return null;
             }
         }
 
@@ -100,8 +98,7 @@ namespace XMLReadWrite
             else
             {
                 MessageBox.Show("Please enter a value for the attribute.");
-                node = null;
-                return node;
+                return null;
             }
         }
 
@@ -118,8 +115,7 @@ namespace XMLReadWrite
             else
             {
                 MessageBox.Show("Please enter a value for the node value.");
-                node = null;
-                return node;
+                return null;
             }
         }
 
@@ -136,8 +132,7 @@ namespace XMLReadWrite
             else
             {
                 MessageBox.Show("Please enter a value for the node value.");
-                node = null;
-                return node;
+                return null;
             }
         }
 
@@ -154,8 +149,7 @@ namespace XMLReadWrite
             else
             {
                 MessageBox.Show("Please enter a value for the node value.");
-                node = null;
-                return node;
+                return null;
             }
         }
 
