@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using System.Xml.Schema;
 using System.Drawing;
 
 namespace XMLReadWrite

@@ -27,7 +27,7 @@ namespace XMLReadWrite
                 if(schemalocation_value != "")
                 {
                     // The xsi prefix must be declared before xsi:schemaLocation is written.
-                    textWriter.WriteAttributeString("xmlns:xsi", "http://www.w3.org/2001/XMLSchema-instance");
+                    textWriter.WriteAttributeString("xmlns:xsi", XmlSchema.InstanceNamespace);
                     textWriter.WriteAttributeString("xsi:schemaLocation", schemalocation_value);
                 }
                 SaveNodes(treeView.Nodes, textWriter);
