@@ -39,13 +39,13 @@ namespace XMLReadWrite
             this.contextMenuStrip1 = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.addRootToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.addToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
-            this.addRootToolStripMenuItem3 = new System.Windows.Forms.ToolStripMenuItem();
-            this.SchemaLocationToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
+            this.addRootNodeToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.addSchemaLocationToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.addNodeToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.addToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.nodeToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.nameToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.valueToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
+            this.valueToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.attributeToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.cDataToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.rawToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -55,7 +55,7 @@ namespace XMLReadWrite
             this.deleteToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.clearAllToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.openFileDialog = new System.Windows.Forms.OpenFileDialog();
-            this.label1 = new System.Windows.Forms.Label();
+            this.labelValue = new System.Windows.Forms.Label();
             this.textBoxValue = new System.Windows.Forms.TextBox();
             this.saveFileDialog = new System.Windows.Forms.SaveFileDialog();
             this.about = new System.Windows.Forms.Label();
@@ -99,7 +99,7 @@ namespace XMLReadWrite
             this.treeViewXML.Name = "treeViewXML";
             this.treeViewXML.Size = new System.Drawing.Size(565, 476);
             this.treeViewXML.TabIndex = 12;
-            this.treeViewXML.MouseDown += new System.Windows.Forms.MouseEventHandler(this.treeViewXML_MouseClick);
+            this.treeViewXML.MouseDown += new System.Windows.Forms.MouseEventHandler(this.treeViewXML_MouseDown);
             this.treeViewXML.NodeMouseClick += new System.Windows.Forms.TreeNodeMouseClickEventHandler(this.treeViewXML_TreeNodeMouseClick);
             // 
             // buttonWrite
@@ -150,25 +150,25 @@ namespace XMLReadWrite
             // addToolStripMenuItem1
             // 
             this.addToolStripMenuItem1.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.addRootToolStripMenuItem3,
-            this.SchemaLocationToolStripMenuItem1});
+            this.addRootNodeToolStripMenuItem,
+            this.addSchemaLocationToolStripMenuItem});
             this.addToolStripMenuItem1.Name = "addToolStripMenuItem1";
             this.addToolStripMenuItem1.Size = new System.Drawing.Size(103, 22);
             this.addToolStripMenuItem1.Text = "add";
             // 
-            // addRootToolStripMenuItem3
+            // addRootNodeToolStripMenuItem
             // 
-            this.addRootToolStripMenuItem3.Name = "addRootToolStripMenuItem3";
-            this.addRootToolStripMenuItem3.Size = new System.Drawing.Size(161, 22);
-            this.addRootToolStripMenuItem3.Text = "node";
-            this.addRootToolStripMenuItem3.Click += new System.EventHandler(this.addRootNodeToolStripMenuItem6_Click);
+            this.addRootNodeToolStripMenuItem.Name = "addRootNodeToolStripMenuItem";
+            this.addRootNodeToolStripMenuItem.Size = new System.Drawing.Size(161, 22);
+            this.addRootNodeToolStripMenuItem.Text = "node";
+            this.addRootNodeToolStripMenuItem.Click += new System.EventHandler(this.addRootNodeToolStripMenuItem_Click);
             // 
-            // SchemaLocationToolStripMenuItem1
+            // addSchemaLocationToolStripMenuItem
             // 
-            this.SchemaLocationToolStripMenuItem1.Name = "SchemaLocationToolStripMenuItem1";
-            this.SchemaLocationToolStripMenuItem1.Size = new System.Drawing.Size(161, 22);
-            this.SchemaLocationToolStripMenuItem1.Text = "schema location";
-            this.SchemaLocationToolStripMenuItem1.Click += new System.EventHandler(this.addSchemaLocationToolStripMenuItem1_Click);
+            this.addSchemaLocationToolStripMenuItem.Name = "addSchemaLocationToolStripMenuItem";
+            this.addSchemaLocationToolStripMenuItem.Size = new System.Drawing.Size(161, 22);
+            this.addSchemaLocationToolStripMenuItem.Text = "schema location";
+            this.addSchemaLocationToolStripMenuItem.Click += new System.EventHandler(this.addSchemaLocationToolStripMenuItem_Click);
             // 
             // addNodeToolStripMenuItem
             // 
@@ -194,7 +194,7 @@ namespace XMLReadWrite
             // 
             this.nodeToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.nameToolStripMenuItem,
-            this.valueToolStripMenuItem1});
+            this.valueToolStripMenuItem});
             this.nodeToolStripMenuItem.Name = "nodeToolStripMenuItem";
             this.nodeToolStripMenuItem.Size = new System.Drawing.Size(127, 22);
             this.nodeToolStripMenuItem.Text = "node";
@@ -206,19 +206,19 @@ namespace XMLReadWrite
             this.nameToolStripMenuItem.Text = "name";
             this.nameToolStripMenuItem.Click += new System.EventHandler(this.addNodeNameToolStripMenuItem_Click);
             // 
-            // valueToolStripMenuItem1
+            // valueToolStripMenuItem
             // 
-            this.valueToolStripMenuItem1.Name = "valueToolStripMenuItem1";
-            this.valueToolStripMenuItem1.Size = new System.Drawing.Size(111, 22);
-            this.valueToolStripMenuItem1.Text = "value";
-            this.valueToolStripMenuItem1.Click += new System.EventHandler(this.addNodeValueToolStripMenuItem1_Click);
+            this.valueToolStripMenuItem.Name = "valueToolStripMenuItem";
+            this.valueToolStripMenuItem.Size = new System.Drawing.Size(111, 22);
+            this.valueToolStripMenuItem.Text = "value";
+            this.valueToolStripMenuItem.Click += new System.EventHandler(this.addNodeValueToolStripMenuItem_Click);
             // 
             // attributeToolStripMenuItem
             // 
             this.attributeToolStripMenuItem.Name = "attributeToolStripMenuItem";
             this.attributeToolStripMenuItem.Size = new System.Drawing.Size(127, 22);
             this.attributeToolStripMenuItem.Text = "attribute";
-            this.attributeToolStripMenuItem.Click += new System.EventHandler(this.addAttributeToolStripMenuItem1_Click);
+            this.attributeToolStripMenuItem.Click += new System.EventHandler(this.addAttributeToolStripMenuItem_Click);
             // 
             // cDataToolStripMenuItem
             // 
@@ -239,7 +239,7 @@ namespace XMLReadWrite
             this.deleteToolStripMenuItem.Name = "deleteToolStripMenuItem";
             this.deleteToolStripMenuItem.Size = new System.Drawing.Size(115, 22);
             this.deleteToolStripMenuItem.Text = "delete";
-            this.deleteToolStripMenuItem.Click += new System.EventHandler(this.deleteNodeNameToolStripMenuItem4_Click);
+            this.deleteToolStripMenuItem.Click += new System.EventHandler(this.deleteNodeToolStripMenuItem_Click);
             // 
             // commentToolStripMenuItem
             // 
@@ -255,14 +255,14 @@ namespace XMLReadWrite
             this.addToolStripMenuItem2.Name = "addToolStripMenuItem2";
             this.addToolStripMenuItem2.Size = new System.Drawing.Size(115, 22);
             this.addToolStripMenuItem2.Text = "add";
-            this.addToolStripMenuItem2.Click += new System.EventHandler(this.commentAddToolStripMenuItem2_Click);
+            this.addToolStripMenuItem2.Click += new System.EventHandler(this.commentAddToolStripMenuItem_Click);
             // 
             // deleteToolStripMenuItem1
             // 
             this.deleteToolStripMenuItem1.Name = "deleteToolStripMenuItem1";
             this.deleteToolStripMenuItem1.Size = new System.Drawing.Size(115, 22);
             this.deleteToolStripMenuItem1.Text = "delete";
-            this.deleteToolStripMenuItem1.Click += new System.EventHandler(this.commentDeleteToolStripMenuItem1_Click);
+            this.deleteToolStripMenuItem1.Click += new System.EventHandler(this.commentDeleteToolStripMenuItem_Click);
             // 
             // clearAllToolStripMenuItem
             // 
@@ -275,14 +275,14 @@ namespace XMLReadWrite
             // 
             this.openFileDialog.FileName = "openFileDialog";
             // 
-            // label1
+            // labelValue
             // 
-            this.label1.AutoSize = true;
-            this.label1.Location = new System.Drawing.Point(21, 64);
-            this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(63, 13);
-            this.label1.TabIndex = 3;
-            this.label1.Text = "Insert Value";
+            this.labelValue.AutoSize = true;
+            this.labelValue.Location = new System.Drawing.Point(21, 64);
+            this.labelValue.Name = "labelValue";
+            this.labelValue.Size = new System.Drawing.Size(63, 13);
+            this.labelValue.TabIndex = 3;
+            this.labelValue.Text = "Insert Value";
             // 
             // textBoxValue
             // 
@@ -314,7 +314,7 @@ namespace XMLReadWrite
             this.Controls.Add(this.textBoxValue);
             this.Controls.Add(this.buttonRead);
             this.Controls.Add(this.labelWritePath);
-            this.Controls.Add(this.label1);
+            this.Controls.Add(this.labelValue);
             this.Controls.Add(this.buttonWrite);
             this.Controls.Add(this.about);
             this.Name = "WorkWithXML";
@@ -340,17 +340,17 @@ namespace XMLReadWrite
         private System.Windows.Forms.ToolStripMenuItem addToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem nodeToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem nameToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem valueToolStripMenuItem1;
+        private System.Windows.Forms.ToolStripMenuItem valueToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem attributeToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem deleteToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem clearAllToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem addRootToolStripMenuItem3;
-        private System.Windows.Forms.ToolStripMenuItem SchemaLocationToolStripMenuItem1;
+        private System.Windows.Forms.ToolStripMenuItem addRootNodeToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem addSchemaLocationToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem commentToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem addToolStripMenuItem2;
         private System.Windows.Forms.ToolStripMenuItem deleteToolStripMenuItem1;
         private System.Windows.Forms.OpenFileDialog openFileDialog;
-        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label labelValue;
         private System.Windows.Forms.TextBox textBoxValue;
         private System.Windows.Forms.SaveFileDialog saveFileDialog;
         private System.Windows.Forms.ToolStripMenuItem cDataToolStripMenuItem;

@@ -7,7 +7,7 @@ namespace XMLReadWrite
 {
     public partial class WorkWithXML : Form
     {
-        #region Fileds
+        #region Fields
         // an instance of  WriteData to use for writing the xml file
         WriteData writer;
         // an instance of ReadData to use for reading the xml file
@@ -76,7 +76,7 @@ namespace XMLReadWrite
         /// Wired to MouseDown, so a right press anywhere on the tree opens the menu, even off any
         /// node.
         /// </summary>
-        private void treeViewXML_MouseClick(object sender, MouseEventArgs e)
+        private void treeViewXML_MouseDown(object sender, MouseEventArgs e)
         {
             if (e.Button == MouseButtons.Right)
                 contextMenuStrip1.Show(treeViewXML, e.X, e.Y);
@@ -155,7 +155,7 @@ namespace XMLReadWrite
             }
         }
 
-        private void addRootNodeToolStripMenuItem6_Click(object sender, EventArgs e)
+        private void addRootNodeToolStripMenuItem_Click(object sender, EventArgs e)
         {
             // Adding a root replaces the whole tree, so everything built or loaded before is lost.
             treeViewXML.Nodes.Clear();
@@ -165,7 +165,7 @@ namespace XMLReadWrite
             textBoxValue.Text = "";
         }
 
-        private void addSchemaLocationToolStripMenuItem1_Click(object sender, EventArgs e)
+        private void addSchemaLocationToolStripMenuItem_Click(object sender, EventArgs e)
         {
             // A null result means the value was rejected; the node is then not added and the
             // schema location stays unchanged.
@@ -197,7 +197,7 @@ namespace XMLReadWrite
             treeViewXML.ExpandAll();
         }
 
-        private void addNodeValueToolStripMenuItem1_Click(object sender, EventArgs e)
+        private void addNodeValueToolStripMenuItem_Click(object sender, EventArgs e)
         {
             if (textBoxValue.Text != "")
             {
@@ -216,7 +216,7 @@ namespace XMLReadWrite
             treeViewXML.ExpandAll();
         }
 
-        private void addAttributeToolStripMenuItem1_Click(object sender, EventArgs e)
+        private void addAttributeToolStripMenuItem_Click(object sender, EventArgs e)
         {
             if (textBoxValue.Text != "")
             {
@@ -236,7 +236,7 @@ namespace XMLReadWrite
             treeViewXML.ExpandAll();
         }
 
-        private void commentAddToolStripMenuItem2_Click(object sender, EventArgs e)
+        private void commentAddToolStripMenuItem_Click(object sender, EventArgs e)
         {
             if (textBoxValue.Text != "")
             {
@@ -290,7 +290,7 @@ namespace XMLReadWrite
         /// <summary>
         /// Removes whatever node was last left-clicked, at any depth.
         /// </summary>
-        private void deleteNodeNameToolStripMenuItem4_Click(object sender, EventArgs e)     //DELETE NODE, ATTRIBUTE, COMMENT
+        private void deleteNodeToolStripMenuItem_Click(object sender, EventArgs e)     //DELETE NODE, ATTRIBUTE, COMMENT
         {
             if (_selectedNode != null)
             {
@@ -302,7 +302,7 @@ namespace XMLReadWrite
             treeViewXML.ExpandAll();
         }
 
-        private void commentDeleteToolStripMenuItem1_Click(object sender, EventArgs e)
+        private void commentDeleteToolStripMenuItem_Click(object sender, EventArgs e)
         {
             if (_selectedNode != null && _selectedNode.Name.Contains(":CommentNode:"))
             {

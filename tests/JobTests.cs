@@ -150,15 +150,15 @@ namespace XMLReadWrite.Tests
         public void RootAddNodeReplacesTheTree()
         {
             Read(Sample);
-            Click("addRootToolStripMenuItem3", "catalog");
+            Click("addRootNodeToolStripMenuItem", "catalog");
             Assert.Equal("RootName:catalog", Tree.Nodes.Cast<TreeNode>().Single().Name);
         }
 
         [Fact]
         public void RootAddSchemaLocationAddsItsNode()
         {
-            Click("addRootToolStripMenuItem3", "catalog");
-            Click("SchemaLocationToolStripMenuItem1", "cat.xsd");
+            Click("addRootNodeToolStripMenuItem", "catalog");
+            Click("addSchemaLocationToolStripMenuItem", "cat.xsd");
             Assert.Equal("RootNamespace:cat.xsd", Tree.Nodes[1].Name);
         }
 
@@ -173,7 +173,7 @@ namespace XMLReadWrite.Tests
         }
 
         [Theory]
-        [InlineData("valueToolStripMenuItem1", ":NodeValue:")]
+        [InlineData("valueToolStripMenuItem", ":NodeValue:")]
         [InlineData("attributeToolStripMenuItem", ":AttributeValue:")]
         [InlineData("cDataToolStripMenuItem", ":CDataNode:")]
         [InlineData("rawToolStripMenuItem", ":RawNode:")]
@@ -196,7 +196,7 @@ namespace XMLReadWrite.Tests
             Assert.Null(attribute.TreeView);
             Assert.Equal(2, Root.Nodes[1].Nodes.Count);
 
-            Click("valueToolStripMenuItem1", "lost");
+            Click("valueToolStripMenuItem", "lost");
             Assert.Empty(attribute.Nodes);
         }
 
@@ -220,7 +220,7 @@ namespace XMLReadWrite.Tests
             Assert.Empty(Tree.Nodes);
             Assert.Equal("", Field<TextBox>(form, "textBoxValue").Text);
 
-            Click("valueToolStripMenuItem1", "lost");
+            Click("valueToolStripMenuItem", "lost");
             Assert.Equal(3, book.Nodes.Count);
         }
 
